@@ -1,0 +1,564 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+
+namespace HRM
+{
+    public partial class FormHRM : Form
+    {
+        private DatabazePracovniciDataSet databazePracovniciDataSet;
+        private BindingSource pracovniciBindingSource;
+        private DatabazePracovniciDataSetTableAdapters.PracovniciTableAdapter pracovniciTableAdapter;
+        private DatabazePracovniciDataSetTableAdapters.TableAdapterManager tableAdapterManager;
+        private BindingNavigator pracovniciBindingNavigator;
+        private ToolStripButton pracovniciBindingNavigatorAddNewItem;
+        private ToolStripButton pracovniciBindingNavigatorSaveItem;
+        private DatabazePracovniciDataSetTableAdapters.VzdelaniTableAdapter vzdelaniTableAdapter;
+        private TabControl tabControl;
+        private TabPage tabPage1;
+        private TabPage tabPage2;
+        private BindingSource vzdelaniBindingSource;
+        private DatabazePracovniciDataSetTableAdapters.StavyTableAdapter stavyTableAdapter;
+        private BindingSource stavyBindingSource;
+        private DatabazePracovniciDataSetTableAdapters.RodinnyStavTableAdapter rodinnyStavTableAdapter;
+        private BindingSource rodinnyStavBindingSource;
+        private DatabazePracovniciDataSetTableAdapters.ZdravPojistovnaTableAdapter zdravPojistovnaTableAdapter;
+        private BindingSource zdravPojistovnaBindingSource;
+        private DatabazePracovniciDataSetTableAdapters.MajetekTableAdapter majetekTableAdapter;
+        private TabPage tabPage3;
+        private BindingSource majetekBindingSource;
+        private DataGridView majetekDataGridView;
+        private TabPage tabPage4;
+        private ToolStripButton pracovniciBindingNavigatorEditItem;
+        private BindingSource lekProhlidkyBindingSource;
+        private DatabazePracovniciDataSetTableAdapters.LekProhlidkyTableAdapter lekProhlidkyTableAdapter;
+        private PictureBox pictureBoxFotka;
+        private DataGridView pracovniciDataGridView;
+        private BindingNavigator majetekBindingNavigator;
+        private ToolStripButton toolStripButton5;
+        private ToolStripButton toolStripButton6;
+        private ToolStripButton toolStripButton11;
+        private ToolStripButton toolStripButton12;
+        private ToolStripButton toolStripButton13;
+        private TabPage tabPage5;
+        private BindingSource praxeBindingSource;
+        private DatabazePracovniciDataSetTableAdapters.PraxeTableAdapter praxeTableAdapter;
+        private BindingNavigator praxeBindingNavigator;
+        private ToolStripButton toolStripButton14;
+        private ToolStripButton toolStripButton15;
+        private ToolStripButton toolStripButton16;
+        private ToolStripButton toolStripButton17;
+        private DataGridView praxeDataGridView;
+        private ComboBox comboBoxVyberZamestnancu;
+        private OpenFileDialog openFileDialog1;
+        private DataGridView vzdelaniDataGridView;
+        private DataGridView lekProhlidkyDataGridView;
+        private BindingNavigator vzdelaniBindingNavigator;
+        private ToolStripButton vzdelaniBindingNavigatorAddNewItem;
+        private ToolStripButton vzdelaniBindingNavigatorEditItem;
+        private ToolStripButton vzdelaniBindingNavigatorSaveItem;
+        private BindingNavigator bindingNavigatorMajetek;
+        private ToolStripButton majetekBindingNavigatorAddNewItem;
+        private ToolStripButton majetekBindingNavigatorEditItem;
+        private ToolStripButton majetekBindingNavigatorSaveItem;
+        private SplitContainer splitContainer1;
+        private TableLayoutPanel tableLayoutPanel1;
+        private TextBox datumNarozeniTextBox;
+        private TextBox osCisloTextBox;
+        private ComboBox zdravPojistovnaComboBox;
+        private ComboBox rodinnyStavComboBox;
+        private ComboBox stavComboBox;
+        private ComboBox pohlaviComboBox;
+        private TextBox titulTextBox;
+        private TextBox telefonTextBox;
+        private TextBox mistoNarozeniTextBox;
+        private TextBox rodneCisloTextBox;
+        private TextBox mestoTextBox;
+        private TextBox uliceTextBox;
+        private TextBox prijmeniTextBox;
+        private TextBox jmenoTextBox;
+        private BindingNavigator lekProhlidkyBindingNavigator;
+        private ToolStripButton lekProhlidkyBindingNavigatorAddNewItem;
+        private ToolStripButton lekProhlidkyBindingNavigatorEditItem;
+        private ToolStripButton lekProhlidkyBindingNavigatorSaveItem;
+        private BindingNavigator bindingNavigatorPraxe;
+        private ToolStripButton bindingNavigatorPraxeAddNewItem;
+        private ToolStripButton bindingNavigatorPraxeEditItem;
+        private ToolStripButton bindingNavigatorPraxeSaveItem;
+        private TabPage tabPage6;
+        private BindingSource skoleniBindingSource;
+        private DatabazePracovniciDataSetTableAdapters.SkoleniTableAdapter skoleniTableAdapter;
+        private DataGridView skoleniDataGridView;
+        private Panel panel1;
+        private Button buttonPridatFotku;
+        private ToolStripButton pracovniciBindingNavigatorDeleteItem;
+        private TabPage tabPage7;
+        private Button buttonVytvoritDokument;
+        private FlowLayoutPanel flowLayoutPanelStav;
+        private FlowLayoutPanel flowLayoutPanelPohlavi;
+        private FlowLayoutPanel flowLayoutPanelRodinnyStav;
+        private FlowLayoutPanel flowLayoutPanelZdravPojistovna;
+        private TextBox stavTextBox;
+        private TextBox pohlaviTextBox;
+        private TextBox rodinnyStavTextBox;
+        private TextBox zdravPojistovnaTextBox;
+        private ImageList imageListIcons;
+        private Label labelEvidovaneDokumenty;
+        private ListBox listBoxZamestnanecDokumenty;
+        private ToolStripButton vzdelaniBindingNavigatorDeleteItem;
+        private ToolStripButton bindingNavigatorPraxeDeleteItem;
+        private ToolStripButton majetekBindingNavigatorDeleteItem;
+        private ToolStripButton lekProhlidkyBindingNavigatorDeleteItem;
+        private BindingNavigator skoleniBindingNavigator;
+        private ToolStripButton skoleniBindingNavigatorAddNewItem;
+        private ToolStripButton skoleniBindingNavigatorEditItem;
+        private ToolStripButton skoleniBindingNavigatorDeleteItem;
+        private ToolStripButton skoleniBindingNavigatorSaveItem;
+        private StatusStrip statusStripHRM;
+        private TextBox textBoxPraxeRoky;
+        private Label label1;
+        private Button buttonOtevritSlozku;
+        private Button buttonOtevritDokument;
+        private ComboBox comboBoxVzoryDokumentu;
+        private Label label2;
+        private TextBox textBoxPraxeDny;
+        private Label label4;
+        private Label label3;
+        private Button buttonPlatoveTarify;
+        private BindingSource pracovniSmlouvaBindingSource;
+        private DatabazePracovniciDataSetTableAdapters.PracovniSmlouvaTableAdapter pracovniSmlouvaTableAdapter;
+        private TabPage tabPage8;
+        private MonthCalendar monthCalendar1;
+        private Button buttonKatalogPraci;
+        private Button buttonOdmenovaniZamestnancu;
+        private Button buttonZakony;
+        private Button buttonZakonyBOZP;
+        private LinkLabel linkLabelKUZlin;
+        private Label label5;
+        private TableLayoutPanel tableLayoutPanel2;
+        private LinkLabel linkLabelMSMT;
+        private LinkLabel linkLabelMPSV;
+        private LinkLabel linkLabelRLZ;
+        private LinkLabel linkLabelZkola;
+        private LinkLabel linkLabelATRE;
+        private PictureBox pictureBoxMSMT;
+        private PictureBox pictureBoxMPSV;
+        private PictureBox pictureBoxKUZlin;
+        private PictureBox pictureBoxRLZ;
+        private PictureBox pictureBoxZkola;
+        private PictureBox pictureBoxAtre;
+        private ToolStripStatusLabel toolStripStatusLabel1;
+        private Button buttonOprogramu;
+        private ToolStripStatusLabel toolStripStatusLabel2;
+        private TabPage tabPage9;
+        private DataGridView pracovniSmlouvaDataGridView;
+        private BindingNavigator bindingNavigatorPracovniSmlouva;
+        private ToolStripButton bindingNavigatorPracovniSmlouvaAddNewItem;
+        private ToolStripButton bindingNavigatorPracovniSmlouvaEditItem;
+        private ToolStripButton bindingNavigatorPracovniSmlouvaDeleteItem;
+        private ToolStripButton bindingNavigatorPracovniSmlouvaSave;
+        private Label label13;
+        private BindingSource narozeninyBindingSource;
+        private DataGridView narozeninyDataGridView;
+        private DatabazePracovniciDataSetTableAdapters.NarozeninyTableAdapter narozeninyTableAdapter;
+        private PictureBox pictureBoxNarozeniny;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
+        private DataGridViewComboBoxColumn dataGridViewTextBoxColumn5;
+        private DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn1;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn11;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn12;
+        private DataGridViewTextBoxColumn PracPozice;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn13;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn19;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn21;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn23;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn22;
+        private DataGridViewTextBoxColumn Pocet;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn24;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn25;
+        private DataGridViewTextBoxColumn Poznamka;
+        private DataGridViewComboBoxColumn dataGridViewTextBoxColumn14;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn15;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn16;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn17;
+        private DataGridViewComboBoxColumn dataGridViewTextBoxColumn18;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn6;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn7;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn8;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn9;
+        private DataGridViewComboBoxColumn dataGridViewTextBoxColumn10;
+        private DataGridViewTextBoxColumn ZapoctenoDnu;
+        private DataGridViewTextBoxColumn Zarazeni;
+        private Button button1;
+        private Label label8;
+        private TextBox textBoxPraxeDny1;
+        private TextBox textBoxPraxeRoky1;
+        private Label label7;
+        private Label label6;
+        private DataGridViewTextBoxColumn CeleJmeno;
+        private DataGridViewTextBoxColumn datumNarozeniDataGridViewTextBoxColumn;
+        private DataGridViewTextBoxColumn vekDataGridViewTextBoxColumn;
+        private TextBox emailTextBox;
+        private BindingNavigator bindingNavigatorPocetZamestnancu;
+        private ToolStripLabel bindingNavigatorCountItem;
+        private ToolStripButton bindingNavigatorMoveFirstItem;
+        private ToolStripButton bindingNavigatorMovePreviousItem;
+        private ToolStripSeparator bindingNavigatorSeparator;
+        private ToolStripTextBox bindingNavigatorPositionItem;
+        private ToolStripSeparator bindingNavigatorSeparator1;
+        private ToolStripButton bindingNavigatorMoveNextItem;
+        private ToolStripButton bindingNavigatorMoveLastItem;
+        private ToolStripSeparator bindingNavigatorSeparator2;
+        private ToolStripStatusLabel toolStripStatusLabel3;
+        private DataGridViewTextBoxColumn Nazev;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
+        private DataGridViewTextBoxColumn PlatiDo;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
+        private DataGridViewComboBoxColumn Typ;
+        private DataGridViewTextBoxColumn Datum;
+        private DataGridViewCheckBoxColumn Vysledek;
+        private DataGridViewTextBoxColumn Poznamky;
+
+        string cestaFotka = Application.StartupPath + @"\Img\";
+        string cestaVzory = Application.StartupPath + @"\Vzory\";
+        string cestaUlozeneDokumenty = Application.StartupPath + @"\UlozeneDokumenty\";
+        string cestaZakony = Application.StartupPath + @"\Zakony\";
+        List<string> souboryVzoru = new List<string>();
+
+        private IContainer components = null;
+
+        public FormHRM()
+        {
+            InitializeComponent();
+
+            FormSplash Splash = new FormSplash();
+            Splash.ShowDialog();
+            
+            
+            WindowState = FormWindowState.Maximized; //ZOBRAZENÍ MAXIMALIZOVANÉHO OKNA
+        }
+
+        private void Form1_Load(object sender, EventArgs e) //AUTOMATICKÉ PODKLÁDÁNÍ DAT DO DATAGRIDVIEW
+        {
+            this.pracovniciTableAdapter.Fill(this.databazePracovniciDataSet.Pracovnici);
+            this.pracovniSmlouvaTableAdapter.Fill(this.databazePracovniciDataSet.PracovniSmlouva);
+            this.skoleniTableAdapter.Fill(this.databazePracovniciDataSet.Skoleni);
+            this.praxeTableAdapter.Fill(this.databazePracovniciDataSet.Praxe);
+            this.lekProhlidkyTableAdapter.Fill(this.databazePracovniciDataSet.LekProhlidky);
+            this.majetekTableAdapter.Fill(this.databazePracovniciDataSet.Majetek);
+            this.zdravPojistovnaTableAdapter.Fill(this.databazePracovniciDataSet.ZdravPojistovna);
+            this.rodinnyStavTableAdapter.Fill(this.databazePracovniciDataSet.RodinnyStav);
+            this.stavyTableAdapter.Fill(this.databazePracovniciDataSet.Stavy);
+            this.vzdelaniTableAdapter.Fill(this.databazePracovniciDataSet.Vzdelani);     
+            this.pracovniciTableAdapter.Fill(this.databazePracovniciDataSet.Pracovnici);
+            this.narozeninyTableAdapter.Fill(this.databazePracovniciDataSet.Narozeniny, DateTime.Today, DateTime.Today.AddDays(30));
+
+            comboBoxVyberZamestnancu.SelectedIndex = 1; //ZOBRAZENÍ ZAMĚSTNANCŮ V DATAGRIDVIEW PODLE STAVU VOLBY
+                       
+
+            pracovniciDataGridView.ReadOnly = true;
+            vzdelaniDataGridView.ReadOnly = true;
+            praxeDataGridView.ReadOnly = true;
+            majetekDataGridView.ReadOnly = true;
+            lekProhlidkyDataGridView.ReadOnly = true;
+            skoleniDataGridView.ReadOnly = true;
+            pracovniSmlouvaDataGridView.ReadOnly = true;
+                       
+            ZapocetPraxe();
+                       
+
+            //VLOŽENÍ SOUBORU DO COMBOBOXU
+            DirectoryInfo dir = new DirectoryInfo(cestaVzory);
+            FileInfo[] files = dir.GetFiles();
+            foreach (FileInfo file in files)
+            {
+                comboBoxVzoryDokumentu.Items.Add(Path.GetFileNameWithoutExtension(file.Name));
+                souboryVzoru.Add(cestaVzory + file);  
+            }
+            comboBoxVzoryDokumentu.SelectedIndex = 0;
+            
+
+        }
+
+        private void comboBoxVyberZamestnancu_SelectedIndexChanged(object sender, EventArgs e) //FILTR NA EVIDOVANÉ ZAMĚSTNANCE
+        {
+            if (comboBoxVyberZamestnancu.SelectedIndex == 3)
+                pracovniciBindingSource.Filter = "";
+            else
+                pracovniciBindingSource.Filter = "stav = " + comboBoxVyberZamestnancu.SelectedIndex;
+        }
+
+        private void pracovniciBindingNavigatorAddNewItem_Click(object sender, EventArgs e) //TLAČÍTKO PŘIDAT ZAMĚSTNANCE V TAB2
+        {
+            PovoleniEditace();
+          
+            //AUTOMATICKÉ NASTAVENÍ STARTOVACÍCH HODNOT  
+            osCisloTextBox.ReadOnly = false;   
+            osCisloTextBox.Focus();
+
+            pohlaviComboBox.SelectedIndex = 0;
+            stavComboBox.SelectedIndex = 0;
+            rodinnyStavComboBox.SelectedIndex = 0;
+            zdravPojistovnaComboBox.SelectedIndex = 0;
+        }
+
+        private void pracovniciBindingNavigatorEditItem_Click(object sender, EventArgs e) //TLAČÍTKO UPRAVIT ZAMĚSTNANCE V TAB2
+        {
+            PovoleniEditace();
+        }
+
+        private void pracovniciBindingNavigatorDeleteItem_Click(object sender, EventArgs e) //TLAČÍTKO ODSTRANIT ZAMĚSTNANCE V TAB2
+        {
+            if (MessageBox.Show("Opravdu odstranit zaměstnance " + ((System.Data.DataRowView)pracovniciBindingSource.Current).Row["Jmeno"] + " " + ((System.Data.DataRowView)pracovniciBindingSource.Current).Row["Prijmeni"] + "?", "Potvrzení odstranění", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.Yes)
+            {
+                pracovniciBindingSource.RemoveCurrent();
+                this.Validate();
+                this.pracovniciBindingSource.EndEdit();
+                this.tableAdapterManager.UpdateAll(this.databazePracovniciDataSet);
+                this.pracovniciTableAdapter.Fill(this.databazePracovniciDataSet.Pracovnici);
+                
+            }
+
+        }
+
+        private void pracovniciBindingNavigatorSaveItem_Click(object sender, EventArgs e) //TLAČÍTKO ULOŽIT, TAB2
+        {            
+            if (osCisloTextBox.Text == "")
+            {
+                MessageBox.Show("Chybí vyplněné os.číslo!", "Varování", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                osCisloTextBox.Focus();
+            }
+            else if (jmenoTextBox.Text == "")
+            {
+                MessageBox.Show("Chybí vyplněné jméno!", "Varování", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                jmenoTextBox.Focus();
+            }
+            else if (prijmeniTextBox.Text == "")
+            {
+                MessageBox.Show("Chybí vyplněné příjmení!", "Varování", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                prijmeniTextBox.Focus();
+            }
+            else
+            {
+                
+                try
+                {
+                    this.Validate();
+                    this.pracovniciBindingSource.EndEdit();
+                    this.tableAdapterManager.UpdateAll(this.databazePracovniciDataSet);
+                    this.pracovniciTableAdapter.Fill(this.databazePracovniciDataSet.Pracovnici);  
+
+                    ZakazaniEditace();
+
+
+                    //ULOŽENÍ SLOŽKY ZE ZAMĚSTNANCEM          
+                    if (!Directory.Exists(cestaDokumentuUzivatele())) //KONTROLA ZDA EXISTUJE SLOŽKA, POKUD NE --> VYTVOŘIT
+                        Directory.CreateDirectory(cestaDokumentuUzivatele());                    
+                }
+                catch
+                {
+                    MessageBox.Show("Záznam nebyl uložen!");
+                }                
+            }
+
+        }
+
+        private void PovoleniEditace() //POVOLENI EDITACE DAT
+        {
+            pracovniciDataGridView.ReadOnly = false;
+            titulTextBox.ReadOnly = false;
+            jmenoTextBox.ReadOnly = false;
+            prijmeniTextBox.ReadOnly = false;            
+            uliceTextBox.ReadOnly = false;            
+            mestoTextBox.ReadOnly = false;            
+            telefonTextBox.ReadOnly = false;            
+            rodneCisloTextBox.ReadOnly = false;            
+            datumNarozeniTextBox.ReadOnly = false;
+            mistoNarozeniTextBox.ReadOnly = false;            
+            pohlaviTextBox.Visible = false;            
+            pohlaviComboBox.Visible = true;
+            stavTextBox.Visible = false;            
+            stavComboBox.Visible = true;            
+            rodinnyStavTextBox.Visible = false;            
+            rodinnyStavComboBox.Visible = true;            
+            zdravPojistovnaTextBox.Visible = false;
+            zdravPojistovnaComboBox.Visible = true;
+            emailTextBox.ReadOnly = false;
+        }
+
+        private void ZakazaniEditace() //ZAKÁZÁNÍ EDITACE DAT
+        {
+            pracovniciDataGridView.ReadOnly = true;
+            osCisloTextBox.ReadOnly = true;
+            titulTextBox.ReadOnly = true;
+            jmenoTextBox.ReadOnly = true;
+            prijmeniTextBox.ReadOnly = true;
+            uliceTextBox.ReadOnly = true;
+            mestoTextBox.ReadOnly = true;
+            telefonTextBox.ReadOnly = true;
+            rodneCisloTextBox.ReadOnly = true;
+            datumNarozeniTextBox.ReadOnly = true;          
+            mistoNarozeniTextBox.ReadOnly = true;
+            pohlaviTextBox.Visible = true;            
+            stavTextBox.Visible = true;            
+            rodinnyStavTextBox.Visible = true;          
+            zdravPojistovnaTextBox.Visible = true;
+            emailTextBox.ReadOnly = true;
+        }
+
+        private void vzdelaniBindingNavigatorAddNewItem_Click(object sender, EventArgs e) //TLAČÍTKO PŘIDAT VZDĚLÁNÍ V TAB3
+        {
+            vzdelaniDataGridView.ReadOnly = false;                       
+        }
+
+        private void vzdelaniBindingNavigatorEditItem_Click(object sender, EventArgs e) //TLAČÍTKO UPRAVIT VZDĚLÁNÍ V TAB3
+        {
+            vzdelaniDataGridView.ReadOnly = false;
+        }
+
+        private void vzdelaniBindingNavigatorDeleteItem_Click(object sender, EventArgs e) //TLAČÍTKO ODSTRANIT VZDĚLÁNÍ V TAB3
+        {
+            vzdelaniBindingSource.RemoveCurrent();
+            this.Validate();
+            this.vzdelaniBindingSource.EndEdit();
+            this.vzdelaniTableAdapter.Update(this.databazePracovniciDataSet.Vzdelani);
+            vzdelaniDataGridView.ReadOnly = true;
+        }
+
+        private void vzdelaniBindingNavigatorSaveItem_Click(object sender, EventArgs e) //TLAČÍTKO ULOŽIT V TAB3
+        {
+            this.Validate();
+            this.vzdelaniBindingSource.EndEdit();
+            this.vzdelaniTableAdapter.Update(this.databazePracovniciDataSet.Vzdelani);
+            this.vzdelaniTableAdapter.Fill(this.databazePracovniciDataSet.Vzdelani);
+            vzdelaniDataGridView.ReadOnly = true;
+        }
+
+        private void majetekBindingNavigatorAddNewItem_Click(object sender, EventArgs e) //TLAČÍTKO ZADAT MAJETEK V TAB4 
+        {
+            majetekDataGridView.ReadOnly = false;
+        }
+
+        private void majetekBindingNavigatorEditItem_Click(object sender, EventArgs e) //TLAČÍTKO UPRAVIT MAJETEK V TAB4
+        {
+            majetekDataGridView.ReadOnly = false;
+        }
+
+        private void majetekBindingNavigatorDeleteItem_Click_1(object sender, EventArgs e) //TLAČÍTKO ODSTRANIT MAJETEK V TAB4
+        {
+            majetekBindingSource.RemoveCurrent();
+            this.Validate();
+            this.majetekBindingSource.EndEdit();
+            this.majetekTableAdapter.Update(this.databazePracovniciDataSet.Majetek);
+            this.majetekTableAdapter.Fill(this.databazePracovniciDataSet.Majetek);
+            majetekDataGridView.ReadOnly = true;
+        }
+
+        private void majetekBindingNavigatorSaveItem_Click(object sender, EventArgs e) //TLAČÍTKO ULOŽIT MAJETEK V TAB4
+        {
+            this.Validate();
+            this.majetekBindingSource.EndEdit();
+            this.majetekTableAdapter.Update(this.databazePracovniciDataSet.Majetek);
+            this.majetekTableAdapter.Fill(this.databazePracovniciDataSet.Majetek);
+            majetekDataGridView.ReadOnly = true;
+        }
+
+        private void lekProhlidkyBindingNavigatorAddNewItem_Click(object sender, EventArgs e) //TLAČÍTKO PŘIDAT LEKAŘSKOU PROHLÍDKU V TAB4
+        {           
+            lekProhlidkyDataGridView.ReadOnly = false;
+        }
+
+        private void lekProhlidkyBindingNavigatorEditItem_Click(object sender, EventArgs e) //TLAČÍTKO UPRAVIT LEKAŘSKOU PROHLÍDKU V TAB4
+        {
+            lekProhlidkyDataGridView.ReadOnly = false;
+        }
+
+        private void lekProhlidkyBindingNavigatorDeleteItem_Click(object sender, EventArgs e) //TLAČÍTKO ODSTRANIT LEKAŘSKOU PROHLÍDKU V TAB4
+        {
+            lekProhlidkyBindingSource.RemoveCurrent();
+            this.Validate();
+            this.lekProhlidkyBindingSource.EndEdit();
+            this.lekProhlidkyTableAdapter.Update(this.databazePracovniciDataSet.LekProhlidky);
+            this.lekProhlidkyTableAdapter.Fill(this.databazePracovniciDataSet.LekProhlidky);
+            lekProhlidkyDataGridView.ReadOnly = true;
+        }
+
+        private void lekProhlidkyBindingNavigatorSaveItem_Click(object sender, EventArgs e) //TLAČÍTKO ULOŽIT LEKAŘSKOU PROHLÍDKU V TAB4
+        {
+            this.Validate();
+            this.lekProhlidkyBindingSource.EndEdit();
+            this.lekProhlidkyTableAdapter.Update(this.databazePracovniciDataSet.LekProhlidky);
+            this.lekProhlidkyTableAdapter.Fill(this.databazePracovniciDataSet.LekProhlidky);
+            lekProhlidkyDataGridView.ReadOnly = true;
+        }
+
+        private void bindingNavigatorPraxeAddNewItem_Click(object sender, EventArgs e) //TLAČÍTKO PŘIDAT PRAXI V TAB 5
+        {
+            praxeDataGridView.ReadOnly = false;
+        }
+
+        private void bindingNavigatorPraxeEditItem_Click(object sender, EventArgs e) //TLAČÍTKO UPRAVIT PRAXI V TAB 5
+        {   
+            praxeDataGridView.ReadOnly = false;
+        }
+
+        private void bindingNavigatorPraxeDeleteItem_Click_1(object sender, EventArgs e) //TLAČÍTKO ODSTRANIT PRAXI V TAB 5
+        {
+            praxeBindingSource.RemoveCurrent();
+            this.Validate();
+            this.praxeBindingSource.EndEdit();
+            this.praxeTableAdapter.Update(this.databazePracovniciDataSet.Praxe);
+            this.praxeTableAdapter.Fill(this.databazePracovniciDataSet.Praxe);
+            praxeDataGridView.ReadOnly = true;
+            ZapocetPraxe();
+        }
+
+        private void bindingNavigatorPraxeSaveItem_Click(object sender, EventArgs e) //TLAČÍTKO ULOŽIT PRAXI V TAB5
+        {
+            this.Validate();
+            this.praxeBindingSource.EndEdit();
+            this.praxeTableAdapter.Update(this.databazePracovniciDataSet.Praxe);
+            this.praxeTableAdapter.Fill(this.databazePracovniciDataSet.Praxe);
+            praxeDataGridView.ReadOnly = true;
+            ZapocetPraxe();
+        }
+
+        private void bindingNavigatorPracovniSmlouvaAddNewItem_Click(object sender, EventArgs e) //TLAČÍTKO PŘIDAT PRUCOVNÍ SMLOUVU V TAB 6
+        {
+            pracovniSmlouvaDataGridView.ReadOnly = false;
+        }
+
+        private void bindingNavigatorPracovniSmlouvaEditItem_Click(object sender, EventArgs e) //TLAČÍTKO UPRAVIT PRACOVNÍ SMLOUVU V TAB 6
+        {
+            pracovniSmlouvaDataGridView.ReadOnly = false;
+        }
+
+        private void bindingNavigatorPracovniSmlouvaDeleteItem_Click(object sender, EventArgs e) //TLAČÍTKO ODSTRANIT PRACOVNÍ SMLOUVU V TAB 6
+        {
+            pracovniSmlouvaBindingSource.RemoveCurrent();
+            this.Validate();
+            this.pracovniSmlouvaBindingSource.EndEdit();
+            this.pracovniSmlouvaTableAdapter.Update(this.databazePracovniciDataSet.PracovniSmlouva);
+            this.pracovniSmlouvaTableAdapter.Fill(this.databazePracovniciDataSet.PracovniSmlouva);
+            pracovniSmlouvaDataGridView.ReadOnly = true;
+        }
+
+        private void bindingNavigatorPracovniSmlouvaSave_Click(object sender, EventArgs e) //TLAČÍTKO ULOŽIT PRACOVNÍ SMLOUVU V TAB6
+        {
+            this.Validate();
+            this.pracovniSmlouvaBindingSource.EndEdit();
+            this.pracovniSmlouvaTableAdapter.Update(this.databazePracovniciDataSet.PracovniSmlouva);
+            this.pracovniSmlouvaTableAdapter.Fill(this.databazePracovniciDataSet.PracovniSmlouva);
+            pracovniSmlouvaDataGridView.ReadOnly = true;
+        }
+
+        private void skoleniBindingNavigatorAddNewItem_Click(object sender, EventArgs e) //TLAČÍTKO PŘIDAT ŠKOLENÍ V TAB7
+        {
+            skoleniDataGridView.ReadOnly = false;
+        }
+    }
+}
