@@ -306,6 +306,7 @@ namespace HRM
 
         private void ZapocetPraxe()
         {
+            if (pracovniciBindingSource.Current == null) return;
             praxeTableAdapter.Connection.Open();
             SqlCeCommand cmd = praxeTableAdapter.Connection.CreateCommand();
             cmd.CommandText = "SELECT SUM(ZapoctenoDnu) FROM Praxe WHERE ID_zamestnanec = @idZamestnanec";
@@ -351,7 +352,7 @@ namespace HRM
 
         private void buttonZakonyBOZP_Click(object sender, EventArgs e)
         {
-            Process.Start(Path.Combine(cestaZakony, "BOZP\\"));
+            Process.Start(Path.Combine(cestaZakony, "BOZP/"));
         }
 
         private void linkLabelKUZlin_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

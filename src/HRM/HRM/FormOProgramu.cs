@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace HRM
+{
+    public partial class FormOProgramu : Form
+    {
+        public FormOProgramu()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,51 @@
+// Stand-in for SQL Server Compact's SqlCeDataAdapter: fills and updates a DataTable with SQLite (Mono.Data.Sqlite).
+using System;
+using Mono.Data.Sqlite;
+
+namespace System.Data.SqlServerCe
+{
+    public sealed class SqlCeDataAdapter
+    {
+        public SqlCeCommand SelectCommand { get; set; }
+        public SqlCeCommand InsertCommand { get; set; }
+        public SqlCeCommand UpdateCommand { get; set; }
+        public SqlCeCommand DeleteCommand { get; set; }
+
+        public int Fill(DataTable dataTable)
+        {
+            return Proved(adapter => adapter.Fill(dataTable));
+        }
+
+        public int Update(DataTable dataTable)
+        {
+            return Proved(adapter => adapter.Update(dataTable));
+        }
+
+        public int Update(DataRow[] dataRows)
+        {
+            return Proved(adapter => adapter.Update(dataRows));
+        }
+
+        int Proved(Func<SqliteDataAdapter, int> prikaz) //spojení otevře SqlCeConnection.Open, aby platily cizí klíče
+        {
+            SqlCeConnection spojeni = SelectCommand.Connection;
+            bool otevrit = spojeni.sqlite.State == ConnectionState.Closed;
+            if (otevrit)
+                spojeni.Open();
+            try
+            {
+                SqliteDataAdapter adapter = new SqliteDataAdapter();
+                adapter.SelectCommand = SelectCommand == null ? null : SelectCommand.sqlite;
+                adapter.InsertCommand = InsertCommand == null ? null : InsertCommand.sqlite;
+                adapter.UpdateCommand = UpdateCommand == null ? null : UpdateCommand.sqlite;
+                adapter.DeleteCommand = DeleteCommand == null ? null : DeleteCommand.sqlite;
+                return prikaz(adapter);
+            }
+            finally
+            {
+                if (otevrit)
+                    spojeni.Close();
+            }
+        }
+    }
+}
