@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -17,7 +18,7 @@ namespace HRM.Tests
     {
         static readonly string bin = AppDomain.CurrentDomain.BaseDirectory;
 
-        public static string NovaSlozka()
+        public static string NovaSlozka(string data = "")
         {
             string slozka = Path.Combine(Path.GetTempPath(), "HRM.Tests." + Guid.NewGuid().ToString("N"));
             foreach (string soubor in Directory.GetFiles(bin, "*", SearchOption.AllDirectories))
@@ -26,11 +27,19 @@ namespace HRM.Tests
                     Directory.CreateDirectory(Path.GetDirectoryName(slozka + "/" + soubor.Substring(bin.Length)));
                     File.Copy(soubor, slozka + "/" + soubor.Substring(bin.Length));
                 }
-            string skript = Path.Combine(bin, "DatabazePracovnici.sql");
-            Process sqlite = Process.Start(new ProcessStartInfo("sqlite3", "\"" + Path.Combine(slozka, "DatabazePracovnici.sdf") + "\" \".read '" + skript + "'\"") { UseShellExecute = false });
+            Sql(slozka, ".read '" + Path.Combine(bin, "DatabazePracovnici.sql") + "'");
+            Sql(slozka, data);
+            return slozka;
+        }
+
+        public static string Sql(string slozka, string prikaz) //příkaz pro sqlite3 nad databází ve složce, vrací jeho výstup
+        {
+            Process sqlite = Process.Start(new ProcessStartInfo("sqlite3", "\"" + Path.Combine(slozka, "DatabazePracovnici.sdf") + "\" \"" + prikaz + "\"")
+                { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = Encoding.UTF8 });
+            string vystup = sqlite.StandardOutput.ReadToEnd().Trim();
             sqlite.WaitForExit();
             Assert.Equal(0, sqlite.ExitCode);
-            return slozka;
+            return vystup;
         }
 
         public static FormHRM Start(string slozka)
@@ -48,6 +57,46 @@ namespace HRM.Tests
         public static T Prvek<T>(this FormHRM form, string nazev)
         {
             return (T)typeof(FormHRM).GetField(nazev, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        public static void Zalozka(this FormHRM form, string zalozka)
+        {
+            form.Prvek<TabControl>("tabControl").SelectedTab = form.Prvek<TabPage>(zalozka);
+            Application.DoEvents();
+        }
+
+        public static void Klikni(this FormHRM form, string tlacitko)
+        {
+            form.Prvek<ToolStripItem>(tlacitko).PerformClick();
+            Application.DoEvents();
+        }
+
+        public static void Vyber(this FormHRM form, int zamestnanec) //výběr zaměstnance v seznamu vlevo
+        {
+            form.Prvek<BindingSource>("pracovniciBindingSource").Position = zamestnanec;
+            Application.DoEvents();
+        }
+
+        public static void Zadej(this FormHRM form, string pole, string text) //uživatel vyplní pole a opustí ho
+        {
+            Control prvek = form.Prvek<Control>(pole);
+            if (text != null)
+                prvek.Text = text;
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(prvek, new object[] { EventArgs.Empty });
+            foreach (Binding vazba in prvek.DataBindings)
+                vazba.WriteValue();
+        }
+
+        public static void Napis(this FormHRM form, string mrizka, int sloupec, string text) //uživatel napíše hodnotu do buňky aktuálního řádku
+        {
+            DataGridView grid = form.Prvek<DataGridView>(mrizka);
+            grid.CurrentCell = grid.CurrentRow.Cells[sloupec];
+            grid.BeginEdit(true);
+            if (grid.EditingControl is ComboBox)
+                ((ComboBox)grid.EditingControl).SelectedItem = text;
+            else
+                grid.EditingControl.Text = text;
+            grid.EndEdit();
         }
     }
 }

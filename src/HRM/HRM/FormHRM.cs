@@ -18,6 +18,13 @@ namespace HRM
         public FormHRM()
         {
             InitializeComponent();
+            //MONO zapomene DataMember vazby, když je nadřazený BindingSource v InitializeComponent ještě v BeginInit
+            vzdelaniBindingSource.DataMember = "FK_Pracovnici_Vzdelani";
+            praxeBindingSource.DataMember = "FK_Pracovnici_Praxe";
+            pracovniSmlouvaBindingSource.DataMember = "FK_Pracovnici_PracovniSmlouva";
+            skoleniBindingSource.DataMember = "FK_Pracovnici_Skoleni";
+            lekProhlidkyBindingSource.DataMember = "FK_Prac_LekProh";
+            majetekBindingSource.DataMember = "FK_Pracovnici_Majetek";
 
             FormSplash Splash = new FormSplash();
             Splash.ShowDialog();
@@ -78,6 +85,7 @@ namespace HRM
 
         private void pracovniciBindingNavigatorAddNewItem_Click(object sender, EventArgs e) //TLAČÍTKO PŘIDAT ZAMĚSTNANCE V TAB2
         {
+            pracovniciBindingSource.MoveLast(); //MONO PO AddNew NEPŘESUNE POZICI NA NOVÝ ŘÁDEK
             PovoleniEditace();
           
             //AUTOMATICKÉ NASTAVENÍ STARTOVACÍCH HODNOT  
@@ -132,6 +140,7 @@ namespace HRM
                 try
                 {
                     this.Validate();
+                    string slozka = cestaDokumentuUzivatele(); //PŘED EndEdit: ULOŽENÝ ZÁZNAM NEMUSÍ PODLE FILTRU ZŮSTAT VYBRANÝ
                     this.pracovniciBindingSource.EndEdit();
                     this.tableAdapterManager.UpdateAll(this.databazePracovniciDataSet);
                     this.pracovniciTableAdapter.Fill(this.databazePracovniciDataSet.Pracovnici);  
@@ -140,8 +149,8 @@ namespace HRM
 
 
                     //ULOŽENÍ SLOŽKY ZE ZAMĚSTNANCEM          
-                    if (!Directory.Exists(cestaDokumentuUzivatele())) //KONTROLA ZDA EXISTUJE SLOŽKA, POKUD NE --> VYTVOŘIT
-                        Directory.CreateDirectory(cestaDokumentuUzivatele());                    
+                    if (!Directory.Exists(slozka)) //KONTROLA ZDA EXISTUJE SLOŽKA, POKUD NE --> VYTVOŘIT
+                        Directory.CreateDirectory(slozka);                    
                 }
                 catch
                 {
