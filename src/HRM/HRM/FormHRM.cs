@@ -25,6 +25,10 @@ namespace HRM
             skoleniBindingSource.DataMember = "FK_Pracovnici_Skoleni";
             lekProhlidkyBindingSource.DataMember = "FK_Prac_LekProh";
             majetekBindingSource.DataMember = "FK_Pracovnici_Majetek";
+            //MONO SI PAMATUJE ReadOnly SLOUPCŮ, KTERÉ WINDOWS U MŘÍŽKY JEN PRO ČTENÍ NENASTAVÍ
+            foreach (DataGridView mrizka in new DataGridView[] { vzdelaniDataGridView, praxeDataGridView, pracovniSmlouvaDataGridView, skoleniDataGridView, lekProhlidkyDataGridView, majetekDataGridView })
+                foreach (DataGridViewColumn sloupec in mrizka.Columns)
+                    sloupec.ReadOnly = false;
 
             FormSplash Splash = new FormSplash();
             Splash.ShowDialog();
