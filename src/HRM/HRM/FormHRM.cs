@@ -18,7 +18,7 @@ namespace HRM
         public FormHRM()
         {
             InitializeComponent();
-            //MONO zapomene DataMember vazby, když je nadřazený BindingSource v InitializeComponent ještě v BeginInit
+            //MONO ZAPOMENE DataMember VAZBY, KDYŽ JE NADŘAZENÝ BindingSource V InitializeComponent JEŠTĚ V BeginInit
             vzdelaniBindingSource.DataMember = "FK_Pracovnici_Vzdelani";
             praxeBindingSource.DataMember = "FK_Pracovnici_Praxe";
             pracovniSmlouvaBindingSource.DataMember = "FK_Pracovnici_PracovniSmlouva";
@@ -29,6 +29,7 @@ namespace HRM
             foreach (DataGridView mrizka in new DataGridView[] { vzdelaniDataGridView, praxeDataGridView, pracovniSmlouvaDataGridView, skoleniDataGridView, lekProhlidkyDataGridView, majetekDataGridView })
                 foreach (DataGridViewColumn sloupec in mrizka.Columns)
                     sloupec.ReadOnly = false;
+            pictureBoxFotka.WaitOnLoad = true; //MONO PŘI RYCHLÉM VÝBĚRU ZAMĚSTNANCŮ HÁZÍ U ASYNCHRONNÍHO NAČTENÍ FOTKY VÝJIMKU
 
             FormSplash Splash = new FormSplash();
             Splash.ShowDialog();
