@@ -38,10 +38,7 @@ namespace HRM.Tests
             form.Klikni("pracovniciBindingNavigatorAddNewItem");
             Assert.False(form.Prvek<TextBox>("jmenoTextBox").ReadOnly);
             foreach (string pole in new[] { "pohlaviComboBox", "stavComboBox", "rodinnyStavComboBox", "zdravPojistovnaComboBox" })
-            {
                 Assert.Equal(0, form.Prvek<ComboBox>(pole).SelectedIndex);
-                form.Zadej(pole, null);
-            }
             form.Zadej("osCisloTextBox", "101");
             form.Zadej("titulTextBox", "Ing.");
             form.Zadej("jmenoTextBox", "Jana");

@@ -101,6 +101,8 @@ namespace HRM
             stavComboBox.SelectedIndex = 0;
             rodinnyStavComboBox.SelectedIndex = 0;
             zdravPojistovnaComboBox.SelectedIndex = 0;
+            foreach (ComboBox vyber in new ComboBox[] { pohlaviComboBox, stavComboBox, rodinnyStavComboBox, zdravPojistovnaComboBox })
+                vyber.DataBindings[0].WriteValue(); //MONO PŘEVEZME VÝBĚR DO ZÁZNAMU AŽ PO OPUŠTĚNÍ POLE
         }
 
         private void pracovniciBindingNavigatorEditItem_Click(object sender, EventArgs e) //TLAČÍTKO UPRAVIT ZAMĚSTNANCE V TAB2
