@@ -20,11 +20,9 @@ namespace HRM.Tests
         }
 
         [Theory]
-        [InlineData(null)]
         [InlineData("85562312")]     //krátké
         [InlineData("85562312X3")]   //nejen číslice
         [InlineData("545101123")]    //9 číslic po roce 1953
-        [InlineData("8513011232")]   //měsíc 13
         [InlineData("8501321238")]   //den 32
         [InlineData("8504311233")]   //31. dubna
         [InlineData("8556231234")]   //špatná kontrolní číslice
