@@ -28,6 +28,11 @@ namespace System.Data.SqlServerCe
             sqlite.Close();
         }
 
+        public ConnectionState State
+        {
+            get { return sqlite.State; }
+        }
+
         public SqlCeCommand CreateCommand()
         {
             return new SqlCeCommand(null, this);

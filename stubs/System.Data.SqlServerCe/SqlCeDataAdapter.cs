@@ -29,7 +29,7 @@ namespace System.Data.SqlServerCe
         int Proved(Func<SqliteDataAdapter, int> prikaz) //spojení otevře SqlCeConnection.Open, aby platily cizí klíče
         {
             SqlCeConnection spojeni = SelectCommand.Connection;
-            bool otevrit = spojeni.sqlite.State == ConnectionState.Closed;
+            bool otevrit = spojeni.State == ConnectionState.Closed;
             if (otevrit)
                 spojeni.Open();
             try
