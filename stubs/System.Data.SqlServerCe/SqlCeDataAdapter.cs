@@ -35,7 +35,7 @@ namespace System.Data.SqlServerCe
             try
             {
                 SqliteDataAdapter adapter = new SqliteDataAdapter();
-                adapter.SelectCommand = SelectCommand == null ? null : SelectCommand.sqlite;
+                adapter.SelectCommand = SelectCommand.sqlite;
                 adapter.InsertCommand = InsertCommand == null ? null : InsertCommand.sqlite;
                 adapter.UpdateCommand = UpdateCommand == null ? null : UpdateCommand.sqlite;
                 adapter.DeleteCommand = DeleteCommand == null ? null : DeleteCommand.sqlite;
