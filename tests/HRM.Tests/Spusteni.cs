@@ -21,12 +21,12 @@ namespace HRM.Tests
         public static string NovaSlozka(string data = "")
         {
             string slozka = Path.Combine(Path.GetTempPath(), "HRM.Tests." + Guid.NewGuid().ToString("N"));
-            foreach (string soubor in Directory.GetFiles(bin, "*", SearchOption.AllDirectories))
-                if (soubor.StartsWith(Path.Combine(bin, "Img")) || soubor.StartsWith(Path.Combine(bin, "Vzory")))
-                {
-                    Directory.CreateDirectory(Path.GetDirectoryName(slozka + "/" + soubor.Substring(bin.Length)));
-                    File.Copy(soubor, slozka + "/" + soubor.Substring(bin.Length));
-                }
+            foreach (string podslozka in new[] { "Img", "Vzory" })
+            {
+                Directory.CreateDirectory(Path.Combine(slozka, podslozka));
+                foreach (string soubor in Directory.GetFiles(Path.Combine(bin, podslozka)))
+                    File.Copy(soubor, Path.Combine(slozka, podslozka, Path.GetFileName(soubor)));
+            }
             Sql(slozka, ".read '" + Path.Combine(bin, "DatabazePracovnici.sql") + "'");
             Sql(slozka, data);
             return slozka;
