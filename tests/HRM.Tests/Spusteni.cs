@@ -80,10 +80,9 @@ namespace HRM.Tests
         public static void Zadej(this FormHRM form, string pole, string text) //uživatel vyplní pole a opustí ho
         {
             Control prvek = form.Prvek<Control>(pole);
+            prvek.Focus();
             prvek.Text = text ?? prvek.Text;
-            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(prvek, new object[] { EventArgs.Empty });
-            foreach (Binding vazba in prvek.DataBindings) //při opuštění pole se hodnota převezme do záznamu
-                vazba.WriteValue();
+            form.SelectNextControl(prvek, true, true, true, true); //Tab na další pole
         }
 
         public static void Napis(this FormHRM form, string mrizka, int sloupec, string text) //uživatel napíše hodnotu do buňky aktuálního řádku

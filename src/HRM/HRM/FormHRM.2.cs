@@ -108,6 +108,7 @@ namespace HRM
         private void rodneCisloTextBox_Leave(object sender, EventArgs e)
         {
             RC rc;
+            rodneCisloTextBox.DataBindings[0].WriteValue(); //MONO POLE S CausesValidation = false NEVALIDUJE, BEZ TOHO BY SE VAZBA NEZAPSALA
 
             if (!rodneCisloTextBox.ReadOnly && rodneCisloTextBox.Text != "")
             {
