@@ -79,6 +79,29 @@ namespace HRM.Tests
         }
 
         [Fact]
+        public void UlozeniZapiseIHodnotuRozepsanouVPoliABunceSFokusem()
+        {
+            string slozka = Spusteni.NovaSlozka(DvaZamestnanci);
+            FormHRM form = Spusteni.Start(slozka);
+            form.Zalozka("tabPage2");
+            form.Klikni("pracovniciBindingNavigatorEditItem");
+            TextBox telefon = form.Prvek<TextBox>("telefonTextBox");
+            telefon.Focus();
+            telefon.Text = "777123456"; //pole zůstane s fokusem
+            form.Klikni("pracovniciBindingNavigatorSaveItem");
+            form.Zalozka("tabPage6");
+            form.Klikni("skoleniBindingNavigatorAddNewItem");
+            DataGridView grid = form.Prvek<DataGridView>("skoleniDataGridView");
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "BOZP"; //buňka zůstane v editaci
+            form.Klikni("skoleniBindingNavigatorSaveItem");
+            form.Close();
+
+            Assert.Equal("777123456|BOZP", Spusteni.Sql(slozka, "SELECT Telefon, (SELECT Nazev FROM Skoleni WHERE ID_zamestnanec = 1) FROM Pracovnici WHERE ID = 1"));
+        }
+
+        [Fact]
         public void PraxeSpocitaDelkuZapocteneDnyACelkemZaZamestnance()
         {
             string slozka = Spusteni.NovaSlozka(DvaZamestnanci);

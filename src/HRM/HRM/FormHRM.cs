@@ -38,6 +38,19 @@ namespace HRM
             WindowState = FormWindowState.Maximized; //ZOBRAZENÍ MAXIMALIZOVANÉHO OKNA
         }
 
+        public new bool Validate() //MONO NEMÁ ContainerControl.Validate: ZAPÍŠE DO ZÁZNAMU POLE NEBO BUŇKU, KTERÉ MÁ FOKUS
+        {
+            Control aktivni = ActiveControl;
+            while (aktivni is ContainerControl)
+                aktivni = ((ContainerControl)aktivni).ActiveControl;
+            if (aktivni is IDataGridViewEditingControl)
+                ((IDataGridViewEditingControl)aktivni).EditingControlDataGridView.EndEdit();
+            else if (aktivni != null)
+                foreach (Binding vazba in aktivni.DataBindings)
+                    vazba.WriteValue();
+            return base.Validate();
+        }
+
         private void Form1_Load(object sender, EventArgs e) //AUTOMATICKÉ PODKLÁDÁNÍ DAT DO DATAGRIDVIEW
         {
             this.pracovniciTableAdapter.Fill(this.databazePracovniciDataSet.Pracovnici);
