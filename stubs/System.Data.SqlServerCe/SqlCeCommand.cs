@@ -19,7 +19,7 @@ namespace System.Data.SqlServerCe
         public string CommandText
         {
             get { return sqlite.CommandText; }
-            set { sqlite.CommandText = value; }
+            set { sqlite.CommandText = value == null ? null : value.Replace("@@IDENTITY", "last_insert_rowid()"); } //poslední ID: SQL CE @@IDENTITY, SQLite last_insert_rowid()
         }
 
         public SqlCeConnection Connection

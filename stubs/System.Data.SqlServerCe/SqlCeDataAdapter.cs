@@ -1,5 +1,6 @@
 // Stand-in for SQL Server Compact's SqlCeDataAdapter: fills and updates a DataTable with SQLite (Mono.Data.Sqlite).
 using System;
+using System.Data.Common;
 using Mono.Data.Sqlite;
 
 namespace System.Data.SqlServerCe
@@ -10,6 +11,7 @@ namespace System.Data.SqlServerCe
         public SqlCeCommand InsertCommand { get; set; }
         public SqlCeCommand UpdateCommand { get; set; }
         public SqlCeCommand DeleteCommand { get; set; }
+        public event SqlCeRowUpdatedEventHandler RowUpdated;
 
         public int Fill(DataTable dataTable)
         {
@@ -39,6 +41,7 @@ namespace System.Data.SqlServerCe
                 adapter.InsertCommand = InsertCommand == null ? null : InsertCommand.sqlite;
                 adapter.UpdateCommand = UpdateCommand == null ? null : UpdateCommand.sqlite;
                 adapter.DeleteCommand = DeleteCommand == null ? null : DeleteCommand.sqlite;
+                adapter.RowUpdated += (sender, e) => { if (RowUpdated != null) RowUpdated(this, new SqlCeRowUpdatedEventArgs(e)); };
                 return prikaz(adapter);
             }
             finally
@@ -46,6 +49,17 @@ namespace System.Data.SqlServerCe
                 if (otevrit)
                     spojeni.Close();
             }
+        }
+    }
+
+    public delegate void SqlCeRowUpdatedEventHandler(object sender, SqlCeRowUpdatedEventArgs e);
+
+    public sealed class SqlCeRowUpdatedEventArgs : RowUpdatedEventArgs
+    {
+        internal SqlCeRowUpdatedEventArgs(RowUpdatedEventArgs e) : base(e.Row, e.Command, e.StatementType, e.TableMapping)
+        {
+            Errors = e.Errors;
+            Status = e.Status;
         }
     }
 }

@@ -44,12 +44,33 @@ namespace HRM.Tests
         }
 
         [Fact]
+        public void SmlouvaNaDobuUrcituBezKonceVyzveKDoplneniKonce()
+        {
+            string dokument = VytvorDokument("INSERT INTO PracovniSmlouva (ID_zamestnanec, DobaUrita, ZacatekPP) VALUES (1, 1, '2012-09-01 00:00:00');");
+
+            Assert.Contains(@"ur\u269?itou do DOPL\u327? KONEC PRACOVN\u205?HO POM\u282?RU!", dokument);
+        }
+
+        [Fact]
         public void BezSmlouvyDokumentVyzveKDoplneniPracovnihoPomeru()
         {
             string dokument = VytvorDokument("");
 
             Assert.Contains(@"DOPL\u327? ZA\u268?\u193?TEK PRACOVN\u205?HO POM\u282?RU!", dokument);
             Assert.Contains(@"DOPL\u327? KONEC PRACOVN\u205?HO POM\u282?RU!", dokument);
+        }
+
+        [Fact]
+        public void BezZamestnanceVSeznamuDokumentNiSlozkaNevznikne()
+        {
+            string slozka = Spusteni.NovaSlozka();
+            FormHRM form = Spusteni.Start(slozka);
+            form.Zalozka("tabPage7");
+            form.Prvek<Button>("buttonVytvoritDokument").PerformClick();
+            form.Prvek<Button>("buttonOtevritSlozku").PerformClick();
+            form.Close();
+
+            Assert.False(Directory.Exists(Path.Combine(slozka, "UlozeneDokumenty")));
         }
 
         [Fact]

@@ -64,6 +64,43 @@ namespace HRM.Tests
         }
 
         [Fact]
+        public void NovyZamestnanecSeUloziSeZaznamemZadanymPredUlozenimAZaznamJdeHnedOdstranit()
+        {
+            string slozka = Spusteni.NovaSlozka(Zamestnanci);
+            FormHRM form = Spusteni.Start(slozka);
+            form.Prvek<ComboBox>("comboBoxVyberZamestnancu").SelectedIndex = 0; //uchazeči
+            form.Zalozka("tabPage2");
+            form.Klikni("pracovniciBindingNavigatorAddNewItem");
+            form.Zadej("osCisloTextBox", "101");
+            form.Zadej("jmenoTextBox", "Jana");
+            form.Zadej("prijmeniTextBox", "Nováková");
+            form.Zalozka("tabPage1");
+            form.Klikni("vzdelaniBindingNavigatorAddNewItem");
+            DataGridView grid = form.Prvek<DataGridView>("vzdelaniDataGridView");
+            grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[0];
+            form.Napis("vzdelaniDataGridView", 0, "Vysokoškolské");
+            form.Klikni("vzdelaniBindingNavigatorAddNewItem"); //další záznam, první zůstane v tabulce
+            Assert.Null(Spusteni.Hlaseni(() => form.Klikni("pracovniciBindingNavigatorSaveItem")));
+            Assert.Equal("5|Vysokoškolské", Spusteni.Sql(slozka, "SELECT ID_zamestnanec, Typ FROM Vzdelani"));
+
+            form.Vyber(1);
+            form.Klikni("vzdelaniBindingNavigatorDeleteItem");
+            form.Close();
+            Assert.Equal("0", Spusteni.Sql(slozka, "SELECT COUNT(*) FROM Vzdelani"));
+        }
+
+        [Fact]
+        public void OsobniCisloVarujeJenPriShodeSJinymZamestnancem()
+        {
+            FormHRM form = Spusteni.Start(Spusteni.NovaSlozka(Zamestnanci));
+            form.Zalozka("tabPage2");
+            Assert.Null(Spusteni.Hlaseni(() => form.Zadej("osCisloTextBox", null))); //Bílá má číslo 2 uložené
+            form.Klikni("pracovniciBindingNavigatorAddNewItem");
+            Assert.Equal("Varování", Spusteni.Hlaseni(() => form.Zadej("osCisloTextBox", "2")));
+            form.Close();
+        }
+
+        [Fact]
         public void ZmenaZamestnanceSeUloziDoDatabaze()
         {
             string slozka = Spusteni.NovaSlozka(Zamestnanci);

@@ -85,6 +85,26 @@ namespace HRM.Tests
             form.SelectNextControl(prvek, true, true, true, true); //Tab na další pole
         }
 
+        public static string Hlaseni(Action akce) //akce uživatele; hlášení (MessageBox), které by test zablokovalo, zavře a vrátí jeho nadpis
+        {
+            string nadpis = null;
+            System.Windows.Forms.Timer casovac = new System.Windows.Forms.Timer { Interval = 200 };
+            casovac.Tick += delegate
+            {
+                foreach (Form okno in Application.OpenForms)
+                    if (!(okno is FormHRM))
+                    {
+                        nadpis = okno.Text;
+                        okno.Close();
+                        break;
+                    }
+            };
+            casovac.Start();
+            akce();
+            casovac.Dispose();
+            return nadpis;
+        }
+
         public static void Napis(this FormHRM form, string mrizka, int sloupec, string text) //uživatel napíše hodnotu do buňky aktuálního řádku
         {
             DataGridView grid = form.Prvek<DataGridView>(mrizka);

@@ -125,7 +125,19 @@ namespace HRM.DatabazePracovniciDataSetTableAdapters
             adapter.UpdateCommand.CommandText = "UPDATE " + tabulka.TableName + " SET " + nastaveni + " WHERE ID = @Original_ID";
             adapter.UpdateCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Original_ID", SourceColumn = "ID", SourceVersion = DataRowVersion.Original });
             adapter.DeleteCommand.Parameters.Add(new SqlCeParameter { ParameterName = "@Original_ID", SourceColumn = "ID", SourceVersion = DataRowVersion.Original });
+            adapter.RowUpdated += adapter_RowUpdated;
             return adapter;
+        }
+
+        private void adapter_RowUpdated(object sender, SqlCeRowUpdatedEventArgs e) //vložený řádek dostane ID z databáze, jeho záznamy ho převezmou místo záporného
+        {
+            if (e.StatementType != StatementType.Insert || e.Status != UpdateStatus.Continue)
+                return;
+            int id = Convert.ToInt32(new SqlCeCommand("SELECT @@IDENTITY", Connection).ExecuteScalar());
+            foreach (DataRelation vazba in e.Row.Table.ChildRelations)
+                foreach (DataRow zaznam in e.Row.GetChildRows(vazba))
+                    zaznam[vazba.ChildColumns[0]] = id;
+            e.Row["ID"] = id;
         }
     }
 

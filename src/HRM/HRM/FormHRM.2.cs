@@ -38,6 +38,7 @@ namespace HRM
 
         private void buttonPridatFotku_Click(object sender, EventArgs e)
         {           
+            if (pracovniciBindingSource.Current == null) return; //v seznamu není žádný zaměstnanec
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 File.Copy(openFileDialog1.FileName, cestaFotka + ((DataRowView)pracovniciBindingSource.Current).Row["ID"] + ".jpg", true);
@@ -138,6 +139,7 @@ namespace HRM
 
         private void buttonVytvoritDokument_Click(object sender, EventArgs e)
         {
+            if (pracovniciBindingSource.Current == null) return; //v seznamu není žádný zaměstnanec
             StreamReader streamReader = new StreamReader(souboryVzoru[comboBoxVzoryDokumentu.SelectedIndex]);
             string dokumentString = streamReader.ReadToEnd();
             streamReader.Close();
@@ -187,7 +189,7 @@ namespace HRM
                     dokumentString = dokumentString.Replace("[konecPP]", GetRtfUnicodeEscapedString("DOPLŇ KONEC PRACOVNÍHO POMĚRU!"));
 
                 if (!Convert.IsDBNull(((DataRowView)pracovniSmlouvaBindingSource.Current).Row["DobaUrita"]) && Convert.ToBoolean(((DataRowView)pracovniSmlouvaBindingSource.Current).Row["DobaUrita"]))
-                    dokumentString = dokumentString.Replace("[delkaPP]", GetRtfUnicodeEscapedString("určitou do " + Convert.ToDateTime(((DataRowView)pracovniSmlouvaBindingSource.Current).Row["konecPP"]).ToString("D")));
+                    dokumentString = dokumentString.Replace("[delkaPP]", GetRtfUnicodeEscapedString("určitou do " + (((DataRowView)pracovniSmlouvaBindingSource.Current).Row["KonecPP"] != DBNull.Value ? Convert.ToDateTime(((DataRowView)pracovniSmlouvaBindingSource.Current).Row["konecPP"]).ToString("D") : "DOPLŇ KONEC PRACOVNÍHO POMĚRU!")));
                 else
                     dokumentString = dokumentString.Replace("[delkaPP]", GetRtfUnicodeEscapedString("neurčitou"));
 
@@ -266,6 +268,7 @@ namespace HRM
 
         private void buttonOtevritSlozku_Click(object sender, EventArgs e)
         {
+            if (pracovniciBindingSource.Current == null) return; //v seznamu není žádný zaměstnanec
             Process.Start(cestaDokumentuUzivatele());
         }
 
@@ -293,8 +296,9 @@ namespace HRM
             {
                 pracovniciTableAdapter.Connection.Open();
                 SqlCeCommand cmd = pracovniciTableAdapter.Connection.CreateCommand();
-                cmd.CommandText = "SELECT Count(*) FROM Pracovnici WHERE OsCislo = @osCislo";
+                cmd.CommandText = "SELECT Count(*) FROM Pracovnici WHERE OsCislo = @osCislo AND ID <> @id"; //bez zaměstnance samotného
                 cmd.Parameters.AddWithValue("@osCislo", osCisloTextBox.Text);
+                cmd.Parameters.AddWithValue("@id", ((DataRowView)pracovniciBindingSource.Current).Row["ID"]);
                 if ((int)cmd.ExecuteScalar() > 0)
                 {
                     MessageBox.Show("Osobní číslo již existuje! Zadej nové!", "Varování", MessageBoxButtons.OK, MessageBoxIcon.Warning);
