@@ -129,8 +129,8 @@ namespace HRM
                     }
                     else
                     {
-                        string rodneCislo = rc.den + "." + rc.mesic + "." + rc.rok;
-                        if (datumNarozeniTextBox.Text != rodneCislo)
+                        string datumZRodnehoCisla = rc.den + "." + rc.mesic + "." + rc.rok;
+                        if (datumNarozeniTextBox.Text != datumZRodnehoCisla)
                             MessageBox.Show("Datum narození je jiné, než je uvedeno v rodném čísle!", "Varování", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
@@ -319,10 +319,10 @@ namespace HRM
 
             if (!Convert.IsDBNull(cmd.ExecuteScalar()))
             {
-                int v = Convert.ToInt32(cmd.ExecuteScalar());
+                int zapoctenoDnu = Convert.ToInt32(cmd.ExecuteScalar());
 
-                int roky = v / 365;
-                int dny = v - roky * 365;
+                int roky = zapoctenoDnu / 365;
+                int dny = zapoctenoDnu - roky * 365;
 
                 textBoxPraxeRoky.Text = roky.ToString();
                 textBoxPraxeRoky1.Text = roky.ToString();
