@@ -183,13 +183,11 @@ namespace HRM
                 else
                     dokumentString = dokumentString.Replace("[zacatekPP]", GetRtfUnicodeEscapedString("DOPLŇ ZAČÁTEK PRACOVNÍHO POMĚRU!"));
 
-                if (((DataRowView)pracovniSmlouvaBindingSource.Current).Row["KonecPP"] != DBNull.Value)
-                    dokumentString = dokumentString.Replace("[konecPP]", GetRtfUnicodeEscapedString(Convert.ToDateTime(((DataRowView)pracovniSmlouvaBindingSource.Current).Row["KonecPP"]).ToString("D")));
-                else
-                    dokumentString = dokumentString.Replace("[konecPP]", GetRtfUnicodeEscapedString("DOPLŇ KONEC PRACOVNÍHO POMĚRU!"));
+                string konecPP = ((DataRowView)pracovniSmlouvaBindingSource.Current).Row["KonecPP"] != DBNull.Value ? Convert.ToDateTime(((DataRowView)pracovniSmlouvaBindingSource.Current).Row["KonecPP"]).ToString("D") : "DOPLŇ KONEC PRACOVNÍHO POMĚRU!";
+                dokumentString = dokumentString.Replace("[konecPP]", GetRtfUnicodeEscapedString(konecPP));
 
                 if (!Convert.IsDBNull(((DataRowView)pracovniSmlouvaBindingSource.Current).Row["DobaUrita"]) && Convert.ToBoolean(((DataRowView)pracovniSmlouvaBindingSource.Current).Row["DobaUrita"]))
-                    dokumentString = dokumentString.Replace("[delkaPP]", GetRtfUnicodeEscapedString("určitou do " + (((DataRowView)pracovniSmlouvaBindingSource.Current).Row["KonecPP"] != DBNull.Value ? Convert.ToDateTime(((DataRowView)pracovniSmlouvaBindingSource.Current).Row["KonecPP"]).ToString("D") : "DOPLŇ KONEC PRACOVNÍHO POMĚRU!")));
+                    dokumentString = dokumentString.Replace("[delkaPP]", GetRtfUnicodeEscapedString("určitou do " + konecPP));
                 else
                     dokumentString = dokumentString.Replace("[delkaPP]", GetRtfUnicodeEscapedString("neurčitou"));
 
