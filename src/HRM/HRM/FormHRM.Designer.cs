@@ -1861,7 +1861,7 @@ namespace HRM
             this.bindingNavigatorPraxeDeleteItem.RightToLeftAutoMirrorImage = true;
             this.bindingNavigatorPraxeDeleteItem.Size = new System.Drawing.Size(116, 22);
             this.bindingNavigatorPraxeDeleteItem.Text = "Odstranění praxe";
-            this.bindingNavigatorPraxeDeleteItem.Click += new System.EventHandler(this.bindingNavigatorPraxeDeleteItem_Click_1);
+            this.bindingNavigatorPraxeDeleteItem.Click += new System.EventHandler(this.bindingNavigatorPraxeDeleteItem_Click);
             // 
             // bindingNavigatorPraxeSaveItem
             // 
@@ -2648,7 +2648,7 @@ namespace HRM
             this.majetekBindingNavigatorDeleteItem.RightToLeftAutoMirrorImage = true;
             this.majetekBindingNavigatorDeleteItem.Size = new System.Drawing.Size(129, 22);
             this.majetekBindingNavigatorDeleteItem.Text = "Odstranění položky";
-            this.majetekBindingNavigatorDeleteItem.Click += new System.EventHandler(this.majetekBindingNavigatorDeleteItem_Click_1);
+            this.majetekBindingNavigatorDeleteItem.Click += new System.EventHandler(this.majetekBindingNavigatorDeleteItem_Click);
             // 
             // majetekBindingNavigatorSaveItem
             // 
@@ -3123,7 +3123,7 @@ namespace HRM
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "FormHRM";
             this.Text = "HRM";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.FormHRM_Load);
             ((System.ComponentModel.ISupportInitialize)(this.databazePracovniciDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pracovniciBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pracovniciBindingNavigator)).EndInit();

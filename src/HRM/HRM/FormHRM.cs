@@ -51,7 +51,7 @@ namespace HRM
             return base.Validate();
         }
 
-        private void Form1_Load(object sender, EventArgs e) //AUTOMATICKÉ PODKLÁDÁNÍ DAT DO DATAGRIDVIEW
+        private void FormHRM_Load(object sender, EventArgs e) //AUTOMATICKÉ PODKLÁDÁNÍ DAT DO DATAGRIDVIEW
         {
             this.pracovniciTableAdapter.Fill(this.databazePracovniciDataSet.Pracovnici);
             this.pracovniSmlouvaTableAdapter.Fill(this.databazePracovniciDataSet.PracovniSmlouva);
@@ -261,7 +261,7 @@ namespace HRM
             majetekDataGridView.ReadOnly = false;
         }
 
-        private void majetekBindingNavigatorDeleteItem_Click_1(object sender, EventArgs e) //TLAČÍTKO ODSTRANIT MAJETEK V TAB4
+        private void majetekBindingNavigatorDeleteItem_Click(object sender, EventArgs e) //TLAČÍTKO ODSTRANIT MAJETEK V TAB4
         {
             majetekBindingSource.RemoveCurrent();
             this.Validate();
@@ -319,7 +319,7 @@ namespace HRM
             praxeDataGridView.ReadOnly = false;
         }
 
-        private void bindingNavigatorPraxeDeleteItem_Click_1(object sender, EventArgs e) //TLAČÍTKO ODSTRANIT PRAXI V TAB 5
+        private void bindingNavigatorPraxeDeleteItem_Click(object sender, EventArgs e) //TLAČÍTKO ODSTRANIT PRAXI V TAB 5
         {
             praxeBindingSource.RemoveCurrent();
             this.Validate();
