@@ -31,8 +31,8 @@ namespace HRM
                     sloupec.ReadOnly = false;
             pictureBoxFotka.WaitOnLoad = true; //MONO PŘI RYCHLÉM VÝBĚRU ZAMĚSTNANCŮ HÁZÍ U ASYNCHRONNÍHO NAČTENÍ FOTKY VÝJIMKU
 
-            FormSplash Splash = new FormSplash();
-            Splash.ShowDialog();
+            FormSplash splash = new FormSplash();
+            splash.ShowDialog();
             
             
             WindowState = FormWindowState.Maximized; //ZOBRAZENÍ MAXIMALIZOVANÉHO OKNA
