@@ -248,8 +248,7 @@ namespace HRM
             DirectoryInfo di = new DirectoryInfo(cestaDokumentuUzivatele());
             if (di.Exists)
             {
-                FileInfo[] rgFiles = di.GetFiles();
-                foreach (FileInfo fi in rgFiles)
+                foreach (FileInfo fi in di.GetFiles())
                 {
                     listBoxZamestnanecDokumenty.Items.Add(Path.GetFileNameWithoutExtension(fi.Name));
                 }

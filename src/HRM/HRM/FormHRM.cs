@@ -82,8 +82,7 @@ namespace HRM
 
             //VLOŽENÍ SOUBORU DO COMBOBOXU
             DirectoryInfo dir = new DirectoryInfo(cestaVzory);
-            FileInfo[] files = dir.GetFiles();
-            foreach (FileInfo file in files)
+            foreach (FileInfo file in dir.GetFiles())
             {
                 comboBoxVzoryDokumentu.Items.Add(Path.GetFileNameWithoutExtension(file.Name));
                 souboryVzoru.Add(cestaVzory + file.Name);  
