@@ -122,7 +122,7 @@ namespace HRM
         private System.Windows.Forms.ToolStripButton toolStripButton16;
         private System.Windows.Forms.ToolStripButton toolStripButton17;
         private System.Windows.Forms.TabPage tabPage9;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button buttonPlatoveTarify1;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.TextBox textBoxPraxeDny1;
         private System.Windows.Forms.TextBox textBoxPraxeRoky1;
@@ -364,7 +364,7 @@ namespace HRM
             this.toolStripButton16 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton17 = new System.Windows.Forms.ToolStripButton();
             this.tabPage9 = new System.Windows.Forms.TabPage();
-            this.button1 = new System.Windows.Forms.Button();
+            this.buttonPlatoveTarify1 = new System.Windows.Forms.Button();
             this.label8 = new System.Windows.Forms.Label();
             this.textBoxPraxeDny1 = new System.Windows.Forms.TextBox();
             this.textBoxPraxeRoky1 = new System.Windows.Forms.TextBox();
@@ -2015,7 +2015,7 @@ namespace HRM
             // tabPage9
             // 
             this.tabPage9.AutoScroll = true;
-            this.tabPage9.Controls.Add(this.button1);
+            this.tabPage9.Controls.Add(this.buttonPlatoveTarify1);
             this.tabPage9.Controls.Add(this.label8);
             this.tabPage9.Controls.Add(this.textBoxPraxeDny1);
             this.tabPage9.Controls.Add(this.textBoxPraxeRoky1);
@@ -2031,18 +2031,18 @@ namespace HRM
             this.tabPage9.Text = "Pracovní smlouvy";
             this.tabPage9.UseVisualStyleBackColor = true;
             // 
-            // button1
+            // buttonPlatoveTarify1
             // 
-            this.button1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.button1.Image = ((System.Drawing.Image)(resources.GetObject("button1.Image")));
-            this.button1.Location = new System.Drawing.Point(777, 28);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(126, 46);
-            this.button1.TabIndex = 34;
-            this.button1.Text = "Platové tarify";
-            this.button1.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.buttonPlatoveTarify_Click);
+            this.buttonPlatoveTarify1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.buttonPlatoveTarify1.Image = ((System.Drawing.Image)(resources.GetObject("buttonPlatoveTarify1.Image")));
+            this.buttonPlatoveTarify1.Location = new System.Drawing.Point(777, 28);
+            this.buttonPlatoveTarify1.Name = "buttonPlatoveTarify1";
+            this.buttonPlatoveTarify1.Size = new System.Drawing.Size(126, 46);
+            this.buttonPlatoveTarify1.TabIndex = 34;
+            this.buttonPlatoveTarify1.Text = "Platové tarify";
+            this.buttonPlatoveTarify1.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.buttonPlatoveTarify1.UseVisualStyleBackColor = true;
+            this.buttonPlatoveTarify1.Click += new System.EventHandler(this.buttonPlatoveTarify_Click);
             // 
             // label8
             // 
