@@ -124,7 +124,7 @@ namespace HRM
 
         private void pracovniciBindingNavigatorDeleteItem_Click(object sender, EventArgs e) //TLAČÍTKO ODSTRANIT ZAMĚSTNANCE V TAB2
         {
-            if (MessageBox.Show("Opravdu odstranit zaměstnance " + ((System.Data.DataRowView)pracovniciBindingSource.Current).Row["Jmeno"] + " " + ((System.Data.DataRowView)pracovniciBindingSource.Current).Row["Prijmeni"] + "?", "Potvrzení odstranění", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.Yes)
+            if (MessageBox.Show("Opravdu odstranit zaměstnance " + ((DataRowView)pracovniciBindingSource.Current).Row["Jmeno"] + " " + ((DataRowView)pracovniciBindingSource.Current).Row["Prijmeni"] + "?", "Potvrzení odstranění", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 pracovniciBindingSource.RemoveCurrent();
                 this.Validate();
