@@ -21,7 +21,7 @@ namespace HRM.Tests
             for (int i = 0; i < hodnoty.Length; i++)
                 if (hodnoty[i] != null)
                     form.Napis(mrizka, i, hodnoty[i]);
-            form.Klikni(navigator + (navigator == "bindingNavigatorPracovniSmlouva" ? "Save" : "SaveItem"));
+            form.Klikni(navigator + "SaveItem");
             form.Close();
             Assert.Equal(ulozeno, Spusteni.Sql(slozka, "SELECT ID_zamestnanec, " + sloupce + " FROM " + tabulka));
 

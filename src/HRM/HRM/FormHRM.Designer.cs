@@ -143,7 +143,7 @@ namespace HRM
         private System.Windows.Forms.ToolStripButton bindingNavigatorPracovniSmlouvaAddNewItem;
         private System.Windows.Forms.ToolStripButton bindingNavigatorPracovniSmlouvaEditItem;
         private System.Windows.Forms.ToolStripButton bindingNavigatorPracovniSmlouvaDeleteItem;
-        private System.Windows.Forms.ToolStripButton bindingNavigatorPracovniSmlouvaSave;
+        private System.Windows.Forms.ToolStripButton bindingNavigatorPracovniSmlouvaSaveItem;
         private System.Windows.Forms.TabPage tabPage7;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.ComboBox comboBoxVzoryDokumentu;
@@ -385,7 +385,7 @@ namespace HRM
             this.bindingNavigatorPracovniSmlouvaAddNewItem = new System.Windows.Forms.ToolStripButton();
             this.bindingNavigatorPracovniSmlouvaEditItem = new System.Windows.Forms.ToolStripButton();
             this.bindingNavigatorPracovniSmlouvaDeleteItem = new System.Windows.Forms.ToolStripButton();
-            this.bindingNavigatorPracovniSmlouvaSave = new System.Windows.Forms.ToolStripButton();
+            this.bindingNavigatorPracovniSmlouvaSaveItem = new System.Windows.Forms.ToolStripButton();
             this.tabPage7 = new System.Windows.Forms.TabPage();
             this.label2 = new System.Windows.Forms.Label();
             this.comboBoxVzoryDokumentu = new System.Windows.Forms.ComboBox();
@@ -2221,7 +2221,7 @@ namespace HRM
             this.bindingNavigatorPracovniSmlouvaAddNewItem,
             this.bindingNavigatorPracovniSmlouvaEditItem,
             this.bindingNavigatorPracovniSmlouvaDeleteItem,
-            this.bindingNavigatorPracovniSmlouvaSave});
+            this.bindingNavigatorPracovniSmlouvaSaveItem});
             this.bindingNavigatorPracovniSmlouva.Location = new System.Drawing.Point(0, 0);
             this.bindingNavigatorPracovniSmlouva.MoveFirstItem = null;
             this.bindingNavigatorPracovniSmlouva.MoveLastItem = null;
@@ -2260,13 +2260,13 @@ namespace HRM
             this.bindingNavigatorPracovniSmlouvaDeleteItem.Text = "Odstranění pracovního poměru";
             this.bindingNavigatorPracovniSmlouvaDeleteItem.Click += new System.EventHandler(this.bindingNavigatorPracovniSmlouvaDeleteItem_Click);
             // 
-            // bindingNavigatorPracovniSmlouvaSave
+            // bindingNavigatorPracovniSmlouvaSaveItem
             // 
-            this.bindingNavigatorPracovniSmlouvaSave.Image = ((System.Drawing.Image)(resources.GetObject("bindingNavigatorPracovniSmlouvaSave.Image")));
-            this.bindingNavigatorPracovniSmlouvaSave.Name = "bindingNavigatorPracovniSmlouvaSave";
-            this.bindingNavigatorPracovniSmlouvaSave.Size = new System.Drawing.Size(66, 22);
-            this.bindingNavigatorPracovniSmlouvaSave.Text = "Uložení";
-            this.bindingNavigatorPracovniSmlouvaSave.Click += new System.EventHandler(this.bindingNavigatorPracovniSmlouvaSave_Click);
+            this.bindingNavigatorPracovniSmlouvaSaveItem.Image = ((System.Drawing.Image)(resources.GetObject("bindingNavigatorPracovniSmlouvaSaveItem.Image")));
+            this.bindingNavigatorPracovniSmlouvaSaveItem.Name = "bindingNavigatorPracovniSmlouvaSaveItem";
+            this.bindingNavigatorPracovniSmlouvaSaveItem.Size = new System.Drawing.Size(66, 22);
+            this.bindingNavigatorPracovniSmlouvaSaveItem.Text = "Uložení";
+            this.bindingNavigatorPracovniSmlouvaSaveItem.Click += new System.EventHandler(this.bindingNavigatorPracovniSmlouvaSaveItem_Click);
             // 
             // tabPage7
             // 

@@ -359,7 +359,7 @@ namespace HRM
             pracovniSmlouvaDataGridView.ReadOnly = true;
         }
 
-        private void bindingNavigatorPracovniSmlouvaSave_Click(object sender, EventArgs e) //TLAČÍTKO ULOŽIT PRACOVNÍ SMLOUVU V TAB6
+        private void bindingNavigatorPracovniSmlouvaSaveItem_Click(object sender, EventArgs e) //TLAČÍTKO ULOŽIT PRACOVNÍ SMLOUVU V TAB6
         {
             this.Validate();
             this.pracovniSmlouvaBindingSource.EndEdit();
