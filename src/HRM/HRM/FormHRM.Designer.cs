@@ -201,7 +201,7 @@ namespace HRM
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
         private System.Windows.Forms.ComboBox comboBoxVyberZamestnancu;
-        private System.Windows.Forms.OpenFileDialog openFileDialog1;
+        private System.Windows.Forms.OpenFileDialog openFileDialogFotka;
         private System.Windows.Forms.DataGridViewTextBoxColumn CeleJmeno;
         private System.Windows.Forms.DataGridViewTextBoxColumn datumNarozeniDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn vekDataGridViewTextBoxColumn;
@@ -435,7 +435,7 @@ namespace HRM
             this.dataGridViewTextBoxColumn3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.comboBoxVyberZamestnancu = new System.Windows.Forms.ComboBox();
-            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.openFileDialogFotka = new System.Windows.Forms.OpenFileDialog();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.panel1 = new System.Windows.Forms.Panel();
             this.bindingNavigatorPocetZamestnancu = new System.Windows.Forms.BindingNavigator(this.components);

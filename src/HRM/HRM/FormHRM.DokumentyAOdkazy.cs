@@ -39,9 +39,9 @@ namespace HRM
         private void buttonPridatFotku_Click(object sender, EventArgs e)
         {           
             if (pracovniciBindingSource.Current == null) return; //v seznamu není žádný zaměstnanec
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (openFileDialogFotka.ShowDialog() == DialogResult.OK)
             {
-                File.Copy(openFileDialog1.FileName, cestaFotka + ((DataRowView)pracovniciBindingSource.Current).Row["ID"] + ".jpg", true);
+                File.Copy(openFileDialogFotka.FileName, cestaFotka + ((DataRowView)pracovniciBindingSource.Current).Row["ID"] + ".jpg", true);
             }
         }
 
