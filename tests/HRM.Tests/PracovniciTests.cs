@@ -109,6 +109,7 @@ namespace HRM.Tests
             form.Klikni("pracovniciBindingNavigatorEditItem");
             form.Zadej("mestoTextBox", "Horní Dolní");
             form.Klikni("pracovniciBindingNavigatorSaveItem");
+            Assert.False(form.Prvek<ComboBox>("pohlaviComboBox").Visible); //po uložení zase jen text
             form.Close();
 
             Assert.Equal("Horní Dolní", Spusteni.Sql(slozka, "SELECT Mesto FROM Pracovnici WHERE OsCislo = '2'"));

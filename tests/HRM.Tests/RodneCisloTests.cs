@@ -25,6 +25,7 @@ namespace HRM.Tests
         [InlineData("545101123")]    //9 číslic po roce 1953
         [InlineData("8501321238")]   //den 32
         [InlineData("8504311233")]   //31. dubna
+        [InlineData("8502291237")]   //29. února v nepřestupném roce
         [InlineData("8556231234")]   //špatná kontrolní číslice
         [InlineData("8523151231")]   //měsíc +20 před rokem 2004
         public void NeplatneCisloNeprojde(string cislo)

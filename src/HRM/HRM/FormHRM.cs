@@ -216,9 +216,13 @@ namespace HRM
             datumNarozeniTextBox.ReadOnly = true;          
             mistoNarozeniTextBox.ReadOnly = true;
             pohlaviTextBox.Visible = true;            
+            pohlaviComboBox.Visible = false;
             stavTextBox.Visible = true;            
+            stavComboBox.Visible = false;
             rodinnyStavTextBox.Visible = true;          
+            rodinnyStavComboBox.Visible = false;
             zdravPojistovnaTextBox.Visible = true;
+            zdravPojistovnaComboBox.Visible = false;
             emailTextBox.ReadOnly = true;
         }
 

@@ -31,6 +31,7 @@ namespace HRM {
 			if (den > 50) den -= 50;
 			if (den < 1 || den > 31) return false;
 	        if ((mesic == 4 || mesic == 6 || mesic == 9 || mesic == 11) && den > 30) return false;
+			if (mesic == 2 && den > DateTime.DaysInMonth(rok, 2)) return false;
 			if (cislo.Length > 9)
 			{
 				int cel_cislo = Convert.ToInt32(cislo.Substring(0, 9));
